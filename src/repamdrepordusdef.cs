@@ -20,7 +20,7 @@ namespace repamdrepord_
     /// taking a Hashtable. Keep any change in step across both overloads, because this code does
     /// not show which one the runtime calls.
     /// </summary>
-    public class repamdrepordusdef : IILBO, IIlboCallOut
+    public class repamdrepordusdef : IILBO, IContext, IIlboCallOut
     {
 
         #region ILBO Members
