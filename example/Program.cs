@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 
 namespace example
