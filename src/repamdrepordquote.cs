@@ -2233,7 +2233,7 @@ namespace repamdrepord_
                 // "SessionManager". With no current request, no session, or no entry under that
                 // key, this line or the next one throws, and the empty catch below drops the
                 // message without a trace.
-                ISessionManager ISManager = ((ISessionManager)(HttpContext.Current.Session["SessionManager"]));
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg = ISManager.GetMessageObject();
 
                 // The argument order here is number, text, method label, an empty string, then

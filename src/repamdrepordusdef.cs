@@ -84,9 +84,8 @@ namespace repamdrepord_
         {
             try
             {
-                // The cast is done before the switch, so case blocks added under it can use the
-                // context.
-                IContext ctx = (IContext)this;
+                // ctx is set before the switch, so case blocks added under it can use the context.
+                IContext ctx = this;
                 // Only the default branch exists, so every tab name is currently ignored. Add a
                 // case here for each tab that needs screen data written back.
                 switch (sTabName)
@@ -230,7 +229,7 @@ namespace repamdrepord_
         {
             try
             {
-                IContext ctx = (IContext)this;
+                IContext ctx = this;
                 // As in UpdateScreenData, no tab has a case yet, so every tab name falls through
                 // without reading data.
                 switch (sTabName)
@@ -250,7 +249,7 @@ namespace repamdrepord_
         {
             try
             {
-                IContext ctx = (IContext)this;
+                IContext ctx = this;
                 // No tab or task has a branch, so sTaskName is used only in the failure message.
                 switch (sTabName)
                 {
