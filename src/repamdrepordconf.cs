@@ -42,8 +42,7 @@ namespace repamdrepord_
             try
             {
                 // An empty string is returned for every link, item and instance.
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception exx)
             {       
@@ -709,8 +708,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception exx)
             {       
@@ -724,8 +722,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception exx)
             {       
@@ -738,8 +735,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception exx)
             {       
@@ -753,8 +749,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception exx)
             {       
@@ -767,8 +762,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception exc)
             {
@@ -782,8 +776,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception exc)
             {
@@ -800,8 +793,7 @@ namespace repamdrepord_
             try
             {
                 // Same default of one instance as the plain GetDataItemInstances.
-                long iReturnValue = 1;
-                return iReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -815,8 +807,7 @@ namespace repamdrepord_
         {
             try
             {
-                long iReturnValue = 1;
-                return iReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -829,8 +820,7 @@ namespace repamdrepord_
         {
             try
             {
-                long iReturnValue = 1;
-                return iReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -844,8 +834,7 @@ namespace repamdrepord_
         {
             try
             {
-                long iReturnValue = 1;
-                return iReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -858,8 +847,7 @@ namespace repamdrepord_
         {
             try
             {
-                long iReturnValue = 1;
-                return iReturnValue;
+                return 1;
             }
             catch (Exception exc)
             {
@@ -873,8 +861,7 @@ namespace repamdrepord_
         {
             try
             {
-                long iReturnValue = 1;
-                return iReturnValue;
+                return 1;
             }
             catch (Exception exc)
             {

@@ -54,9 +54,7 @@ namespace repamdrepord_
             {
                 // Reports an empty string, not null, for every data item, so callers can use the
                 // value without a null check.
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -151,8 +149,7 @@ namespace repamdrepord_
             {
                 // Exactly one instance is reported for every data item, whatever link or name is
                 // asked for. Callers that iterate over instances will make a single pass.
-                long nCount = 1;
-                return nCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -703,8 +700,7 @@ namespace repamdrepord_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -717,8 +713,7 @@ namespace repamdrepord_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -735,8 +730,7 @@ namespace repamdrepord_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -749,8 +743,7 @@ namespace repamdrepord_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -766,8 +759,7 @@ namespace repamdrepord_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -780,8 +772,7 @@ namespace repamdrepord_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -799,8 +790,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -813,8 +803,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -827,8 +816,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -841,8 +829,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -858,8 +845,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -872,8 +858,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -890,8 +875,7 @@ namespace repamdrepord_
         {
             try
             {
-                long nCount = 1;
-                return nCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -904,8 +888,7 @@ namespace repamdrepord_
         {
             try
             {
-                long nCount = 1;
-                return nCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -918,8 +901,7 @@ namespace repamdrepord_
         {
             try
             {
-                long nCount = 1;
-                return nCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -932,8 +914,7 @@ namespace repamdrepord_
         {
             try
             {
-                long nCount = 1;
-                return nCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -946,8 +927,7 @@ namespace repamdrepord_
         {
             try
             {
-                long nCount = 1;
-                return nCount;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -960,8 +940,7 @@ namespace repamdrepord_
         {
             try
             {
-                long nCount = 1;
-                return nCount;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1059,8 +1038,7 @@ namespace repamdrepord_
         {
             try
             {
-                IGlobalVariable retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1073,8 +1051,7 @@ namespace repamdrepord_
         {
             try
             {
-                IGlobalVariable retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1986,8 +1963,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2000,8 +1976,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2014,8 +1989,7 @@ namespace repamdrepord_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx1)
             {
